@@ -112,6 +112,8 @@ namespace CANToUART
                 {
                     cbFrameFormat.SelectedIndex = 2;//都可以
                 }
+                tbIdentifyID.Text = iFilt.ToString("X8");
+                tbMaskID.Text = iMask.ToString("X8");
             }
             else
             {

@@ -65,6 +65,20 @@ namespace CANToUART.Tests
         }
 
         [Test]
+        public void MaskRegistersOfAnyFrameShowTheirCodes()
+        {
+            Find<TextBox>("tbFiltReg").Text = "00200000";
+            Find<TextBox>("tbMaskReg").Text = "00200000";
+            string[] strBack = null;
+            Calculate(dialog =>
+            {
+                strBack = new string[] { Text(dialog, "btnStdID0"), Text(dialog, "cbFrameFormat"), Text(dialog, "tbIdentifyID"), Text(dialog, "tbMaskID") };
+                Click(dialog, "button5");
+            });
+            Assert.AreEqual(new string[] { "1", "允许全部", "00200000", "00200000" }, strBack);
+        }
+
+        [Test]
         public void ListModeIdsGiveRegistersAndComeBack()
         {
             string strFilt = null, strMask = null;
