@@ -54,22 +54,24 @@ namespace CANToUART.Tests
 
             Select("cbFormat", 1);
             Select("cbType", 0);
-            Find<TextBox>("tbID").Text = "123 4567";
+            Find<TextBox>("tbID").Text = "1ABC DEF5";
             Find<TextBox>("tbData").Text = "ABCDEFGHIJ";
             Click("button12");
-            Assert.AreEqual("SendHex= 41 54 09 1A 2B 3C 02 49 4A 0D 0A", Find<TextBox>("textBox1").Text);
-            WaitDisplay(@"收到扩展数据帧,ID:01 23 45 67 L:8\r\nData:ABCDEFGH\r\n");
-            WaitDisplay(@"收到扩展数据帧,ID:01 23 45 67 L:2\r\nData:IJ\r\n");
+            Assert.AreEqual("SendHex= 41 54 D5 E6 F7 AC 02 49 4A 0D 0A", Find<TextBox>("textBox1").Text);
+            WaitDisplay(@"发送扩展数据帧,ID:1A BC DE F5 L:2\r\nData:IJ\r\n");
+            WaitDisplay(@"收到扩展数据帧,ID:1A BC DE F5 L:8\r\nData:ABCDEFGH\r\n");
+            WaitDisplay(@"收到扩展数据帧,ID:1A BC DE F5 L:2\r\nData:IJ\r\n");
 
             Select("cbFormat", 0);
             Select("cbType", 1);
-            Find<TextBox>("tbID").Text = "123";
+            Find<TextBox>("tbID").Text = "7FF";
             Find<CheckBox>("cbHex").Checked = true;
             Find<CheckBox>("cbRHex").Checked = true;
             Find<TextBox>("tbData").Text = "11 22";
             Click("button12");
-            Assert.AreEqual("SendHex= 41 54 24 60 00 02 02 11 22 0D 0A", Find<TextBox>("textBox1").Text);
-            WaitDisplay(@"收到标准远程帧,ID:01 23 L:2\r\nData:11 22 \r\n");
+            Assert.AreEqual("SendHex= 41 54 FF E0 00 02 02 11 22 0D 0A", Find<TextBox>("textBox1").Text);
+            WaitDisplay(@"发送标准远程帧,ID:07 FF L:2\r\nData:11 22 \r\n");
+            WaitDisplay(@"收到标准远程帧,ID:07 FF L:2\r\nData:11 22 \r\n");
         }
 
         [Test]

@@ -678,12 +678,12 @@ namespace CANToUART
 
 				if(cbFormat.SelectedIndex == 1)  //扩展帧
 				{
-                    strDisplayText = strDisplayText + "ID:" + ((iID >> (8 * 3 + 3)) & 0xff).ToString("X2") + " " +  ((iID >> (8 * 2 + 3)) & 0xff).ToString("X2") + " " 
+                    strDisplayText = strDisplayText + "ID:" + ((iID >> (8 * 3 + 3)) & 0x1F).ToString("X2") + " " +  ((iID >> (8 * 2 + 3)) & 0xff).ToString("X2") + " " 
                                     +  ((iID >> (8 * 1 + 3)) & 0xff).ToString("X2") + " " +  ((iID >> (8 * 0 + 3)) & 0xff).ToString("X2") + " ";
 				}
 				else
 				{
-                    strDisplayText = strDisplayText + "ID:" + ((iID >> (8 * 3 + 5)) & 0xff).ToString("X2") + " " + ((iID >> (8 * 2 + 5)) & 0xff).ToString("X2") + " ";
+                    strDisplayText = strDisplayText + "ID:" + ((iID >> (8 * 3 + 5)) & 0x07).ToString("X2") + " " + ((iID >> (8 * 2 + 5)) & 0xff).ToString("X2") + " ";
 				}
 
                 strDisplayText = strDisplayText + "L:" + iLen.ToString();
