@@ -611,6 +611,7 @@ namespace CANToUART
             int iPack = 0;
             int iLen;
 
+            lock (sp)
             while (iPack < iCnts)
             {
                 iLen = 8;
@@ -735,6 +736,8 @@ namespace CANToUART
                 DateWrite = System.Text.Encoding.ASCII.GetBytes(tbTransData.Text);
             }
 
+			lock (sp)
+			{
 			sp.Write(DateWrite, 0, DateWrite.Length);
 			
 			strDisplayText = strDisplayText + DateTime.Now.ToLongTimeString() + " 发送:";
@@ -756,6 +759,7 @@ namespace CANToUART
             }
 
             strDisplayText += "\r\n";
+			}
 		}
 		
 		private byte[] SubBytes(byte[] byteIn, int iStart)
@@ -866,6 +870,7 @@ namespace CANToUART
 					Thread.Sleep(1);
 
 
+		            lock (sp)
 		            if(iConfig == 2)  // 选择指令方式
 		            {
 		                byte[] temp = GetSerialLine();
