@@ -277,36 +277,50 @@ namespace CANToUART
         
         private void cbFrameType_SelectedIndexChanged(object sender, EventArgs e)
         {
-            //ID1
-            if (cbFramFormat1.SelectedIndex == 0)
+            try
             {
-                iFiltID = Convert.ToInt16(tbID1.Text.Replace(" ", ""), 16) << 21;
+                //ID1
+                if (cbFramFormat1.SelectedIndex == 0)
+                {
+                    iFiltID = Convert.ToInt16(tbID1.Text.Replace(" ", ""), 16) << 21;
+                }
+                else
+                {
+                    iFiltID = Convert.ToInt32(tbID1.Text.Replace(" ", ""), 16) << 3 | iExtID;
+                }
+                if (cbFramType1.SelectedIndex == 1)//远程帧
+                {
+                    iFiltID |= iRTRID;
+                }
             }
-            else
+            catch (Exception ex)
             {
-                iFiltID = Convert.ToInt32(tbID1.Text.Replace(" ", ""), 16) << 3 | iExtID;
-            }
-            if (cbFramType1.SelectedIndex == 1)//远程帧
-            {
-                iFiltID |= iRTRID;
+                
             }
             UpdateDisplay();
         }
 
         private void cbFrameFormat_SelectedIndexChanged(object sender, EventArgs e)
         {
-            //ID1
-            if (cbFramFormat1.SelectedIndex == 0)
+            try
             {
-                iFiltID = Convert.ToInt16(tbID1.Text.Replace(" ", ""), 16) << 21;
+                //ID1
+                if (cbFramFormat1.SelectedIndex == 0)
+                {
+                    iFiltID = Convert.ToInt16(tbID1.Text.Replace(" ", ""), 16) << 21;
+                }
+                else
+                {
+                    iFiltID = Convert.ToInt32(tbID1.Text.Replace(" ", ""), 16) << 3 | iExtID;
+                }
+                if (cbFramType1.SelectedIndex == 1)//远程帧
+                {
+                    iFiltID |= iRTRID;
+                }
             }
-            else
+            catch (Exception ex)
             {
-                iFiltID = Convert.ToInt32(tbID1.Text.Replace(" ", ""), 16) << 3 | iExtID;
-            }
-            if (cbFramType1.SelectedIndex == 1)//远程帧
-            {
-                iFiltID |= iRTRID;
+                
             }
             UpdateDisplay();
         }
@@ -328,7 +342,14 @@ namespace CANToUART
 
         private void button1_Click(object sender, EventArgs e)
         {
-            UpdateDisplay();
+            try
+            {
+                UpdateDisplay();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("请输入正确的16进制数据！", "错误");
+            }
         }
         bool And(bool[] bIns)
         {
@@ -423,6 +444,15 @@ namespace CANToUART
         }
         private void button59_Click(object sender, EventArgs e)
         {
+            try
+            {
+                Convert.ToInt32(tbID.Text.Replace(" ", ""), 16);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("请输入正确的16进制数据！", "错误");
+                return;
+            }
             lbID.Items.Add(tbID.Text.Replace(" ", "") + "|" + cbType.Text + "|" + cbFormat.Text);
             CalculateIDs();
 

@@ -76,6 +76,11 @@ namespace CANToUART.Tests
                 Click(dialog, "button5");
             });
             Assert.AreEqual(new string[] { "1", "允许全部", "00200000", "00200000" }, strBack);
+
+            // a register that is no hex number: the dialog opens as new, and 确定 gives its registers
+            Find<TextBox>("tbFiltReg").Text = "XYZ";
+            Calculate(dialog => Click(dialog, "button4"));
+            Assert.AreEqual("00000000", Find<TextBox>("tbFiltReg").Text);
         }
 
         [Test]
@@ -103,21 +108,29 @@ namespace CANToUART.Tests
             Assert.AreEqual("0D5E6F7E", Find<TextBox>("tbMaskReg").Text);
 
             string[] strBack = null;
+            string strError = null;
             Calculate(dialog =>
             {
                 strBack = new string[] { Text(dialog, "tbID1"), Text(dialog, "cbFramFormat1"), Text(dialog, "cbFramType1"),
                     Text(dialog, "tbID2"), Text(dialog, "cbFramFormat2"), Text(dialog, "cbFramType2") };
+
+                // an ID that is no hex number shows the error, also when the mask mode's lists change
+                Find<TextBox>(dialog, "tbID1").Text = "GG";
+                strError = Message(() => Click(dialog, "button1"));
+                Select(dialog, "cbFiltMode", 0);
+                Select(dialog, "cbFrameType", 1);
                 Click(dialog, "button5");
             });
             Assert.AreEqual(new string[] { "123", "标准帧", "数据帧", "01ABCDEF", "扩展帧", "远程帧" }, strBack);
+            StringAssert.Contains("请输入正确的16进制数据！", strError);
         }
 
         [Test]
         public void AutoCalculatedMaskPassesEveryListedId()
         {
             string[] strMasks = new string[4];
-            string strFilt = null;
-            int iCount = -1;
+            string strFilt = null, strError = null;
+            int iCount = -1, iBadCount = -1;
             Calculate(dialog =>
             {
                 ListBox lbID = Find<ListBox>(dialog, "lbID");
@@ -127,6 +140,9 @@ namespace CANToUART.Tests
                 Click(dialog, "button59");
                 Find<TextBox>(dialog, "tbID").Text = "01 01";
                 Click(dialog, "button59");
+                Find<TextBox>(dialog, "tbID").Text = "GG";
+                strError = Message(() => Click(dialog, "button59"));
+                iBadCount = lbID.Items.Count;
                 strFilt = Text(dialog, "tbIdentifyID");
                 strMasks[0] = Text(dialog, "tbMaskID");
 
@@ -148,6 +164,8 @@ namespace CANToUART.Tests
                 iCount = lbID.Items.Count;
                 Click(dialog, "button5");
             });
+            StringAssert.Contains("请输入正确的16进制数据！", strError);
+            Assert.AreEqual(2, iBadCount);
             Assert.AreEqual("20000000", strFilt);
             Assert.AreEqual(new string[] { "FFDFFFFE", "D2819080", "FFDFFFFE", "FFFFFFFE" }, strMasks);
             Assert.AreEqual(0, iCount);

@@ -1,4 +1,6 @@
 using System;
+using System.Linq;
+using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
@@ -123,6 +125,21 @@ namespace CANToUART.Tests
                 }
             };
             timer.Start();
+        }
+
+        // runs act, which shows a message box, and returns the box's text
+        protected static string Message(Action act)
+        {
+            string strMessage = null;
+            OnDialog(dialog => dialog.Text == "错误", dialog =>
+            {
+                // the message box's text, wherever the toolkit keeps it
+                strMessage = string.Join("|", dialog.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Where(field => field.FieldType == typeof(string)).Select(field => (string)field.GetValue(dialog)));
+                dialog.Close();
+            });
+            act();
+            return strMessage;
         }
 
         // 串口设置 through the real SerialConfig dialog

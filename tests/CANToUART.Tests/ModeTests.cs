@@ -1,5 +1,3 @@
-using System.Linq;
-using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using NUnit.Framework;
@@ -38,7 +36,12 @@ namespace CANToUART.Tests
             WaitFor(() => Count("CAN hello") == 2);
             StringAssert.Contains("发送:CAN hello", Display);
 
+            // a 00 byte shown as text leaves what follows it in 显示
             Find<CheckBox>("cbTransHex").Checked = true;
+            Find<TextBox>("tbTransData").Text = "41 00 42";
+            Click("button13");
+            WaitDisplay("AB");
+
             Find<CheckBox>("cbRHex").Checked = true;
             Find<TextBox>("tbTransData").Text = "01 AB";
             Click("button13");
@@ -74,22 +77,25 @@ namespace CANToUART.Tests
             WaitDisplay(@"收到标准远程帧,ID:07 FF L:2\r\nData:11 22 \r\n");
         }
 
+        // nothing is sent after the message, in 指令模式 (ID or data) and in 透传模式
         [Test]
-        public void BadHexDataShowsAnError()
+        public void BadHexDataShowsAnErrorAndSendsNothing()
         {
             Mode("指令模式ToolStripMenuItem");
-            string strMessage = null;
-            OnDialog(dialog => dialog.Text == "错误", dialog =>
-            {
-                // the message box's text, wherever the toolkit keeps it
-                strMessage = string.Join("|", dialog.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Where(field => field.FieldType == typeof(string)).Select(field => (string)field.GetValue(dialog)));
-                dialog.Close();
-            });
             Find<CheckBox>("cbHex").Checked = true;
-            Find<TextBox>("tbData").Text = "1G";
-            Click("button12");
-            StringAssert.Contains("请输入正确的16进制数据！", strMessage);
+            Find<TextBox>("tbData").Text = "11 1G";
+            StringAssert.Contains("请输入正确的16进制数据！", Message(() => Click("button12")));
+            Find<TextBox>("tbData").Text = "11";
+            Find<TextBox>("tbID").Text = "";
+            StringAssert.Contains("请输入正确的16进制数据！", Message(() => Click("button12")));
+            Assert.AreEqual("", Find<TextBox>("textBox1").Text);
+
+            Mode("透传模式ToolStripMenuItem");
+            Find<CheckBox>("cbTransHex").Checked = true;
+            Find<TextBox>("tbTransData").Text = "11 ZZ";
+            StringAssert.Contains("请输入正确的16进制数据！", Message(() => Click("button13")));
+            Pause(300);
+            StringAssert.DoesNotContain("发送:", Display);
         }
     }
 }

@@ -28,14 +28,15 @@ namespace CANToUART.Tests
         public void FrameFormat()
         {
             Select("cbFrameType", 1);
-            Find<TextBox>("tbStdID").Text = "07FF";
-            Find<TextBox>("tbExtID").Text = "1ABCDEF0";
+            // inner spaces as in the boxes' first text, and a standard ID past 16 bits signed
+            Find<TextBox>("tbStdID").Text = "FF FF";
+            Find<TextBox>("tbExtID").Text = "1ABC DEF0";
             Click("button7");
             Find<TextBox>("tbStdID").Text = "0";
             Find<TextBox>("tbExtID").Text = "0";
             Click("button8");
             Assert.AreEqual(1, Find<ComboBox>("cbFrameType").SelectedIndex);
-            Assert.AreEqual("07FF", Find<TextBox>("tbStdID").Text);
+            Assert.AreEqual("FFFF", Find<TextBox>("tbStdID").Text);
             Assert.AreEqual("1ABCDEF0", Find<TextBox>("tbExtID").Text);
         }
 
@@ -61,6 +62,13 @@ namespace CANToUART.Tests
             Select("cbFiltNo", 0);
             Click("button1");
             Assert.AreEqual("00000000", Find<TextBox>("tbFiltReg").Text);
+
+            // a register that is no hex number sends nothing
+            Click("btnClear");
+            Find<TextBox>("tbFiltReg").Text = "XYZ";
+            Click("button2");
+            Pause(300);
+            StringAssert.DoesNotContain("CAN_FILTER", Display);
         }
 
         [Test]

@@ -314,8 +314,8 @@ namespace CANToUART
         {
             try
             {
-                int iStdID = Convert.ToInt16(tbStdID.Text.Trim(), 16);
-                int iExtID = Convert.ToInt32(tbExtID.Text.Trim(), 16);
+                int iStdID = Convert.ToInt32(tbStdID.Text.Trim().Replace(" ", ""), 16);
+                int iExtID = Convert.ToInt32(tbExtID.Text.Trim().Replace(" ", ""), 16);
                 WriteAckLine("AT+CAN_FRAMEFORMAT=1," + cbFrameType.SelectedIndex.ToString() + "," + iStdID.ToString() + "," + iExtID.ToString());
             }
             catch (Exception ex)
@@ -343,13 +343,20 @@ namespace CANToUART
 
         private void button2_Click(object sender, EventArgs e)
         {
-            int iFiltNo = cbFiltNo.SelectedIndex;
-            int iFiltEn = cbFiltEN.SelectedIndex;
-            int iFiltMode = cbFiltMode.SelectedIndex;
-            int iFiltReg = Convert.ToInt32(tbFiltReg.Text.Trim(), 16);
-            int iMaskReg = Convert.ToInt32(tbMaskReg.Text.Trim(), 16);
+            try
+            {
+                int iFiltNo = cbFiltNo.SelectedIndex;
+                int iFiltEn = cbFiltEN.SelectedIndex;
+                int iFiltMode = cbFiltMode.SelectedIndex;
+                int iFiltReg = Convert.ToInt32(tbFiltReg.Text.Trim(), 16);
+                int iMaskReg = Convert.ToInt32(tbMaskReg.Text.Trim(), 16);
 
-            WriteAckLine("AT+CAN_FILTER" + iFiltNo.ToString() + "=" + iFiltEn.ToString() + "," + iFiltMode.ToString() + "," + iFiltReg.ToString() + ',' + iMaskReg.ToString());
+                WriteAckLine("AT+CAN_FILTER" + iFiltNo.ToString() + "=" + iFiltEn.ToString() + "," + iFiltMode.ToString() + "," + iFiltReg.ToString() + ',' + iMaskReg.ToString());
+            }
+            catch (Exception ex)
+            {
+                
+            }
         }
 
         private void button1_Click(object sender, EventArgs e)
@@ -543,7 +550,14 @@ namespace CANToUART
         private void button11_Click(object sender, EventArgs e)
         {
             formFiltConfig = new FiltConfig();
-            formFiltConfig.SetParam(cbFiltMode.SelectedIndex, Convert.ToInt32(tbFiltReg.Text, 16), Convert.ToInt32(tbMaskReg.Text, 16));
+            try
+            {
+                formFiltConfig.SetParam(cbFiltMode.SelectedIndex, Convert.ToInt32(tbFiltReg.Text, 16), Convert.ToInt32(tbMaskReg.Text, 16));
+            }
+            catch (Exception ex)
+            {
+                
+            }
 
             formFiltConfig.Owner = this;
             formFiltConfig.StartPosition = FormStartPosition.CenterParent;
@@ -570,7 +584,16 @@ namespace CANToUART
 		private void button12_Click(object sender, EventArgs e)
         {
             byte[] DateWrite;
-            int iID = Convert.ToInt32(tbID.Text.Replace(" ", ""), 16);
+            int iID;
+            try
+            {
+                iID = Convert.ToInt32(tbID.Text.Replace(" ", ""), 16);
+            }
+            catch (Exception ex)
+            {
+                System.Windows.Forms.MessageBox.Show("请输入正确的16进制数据！", "错误");
+                return;
+            }
             
             if(cbFormat.SelectedIndex == 1) //扩展
             {
@@ -599,6 +622,7 @@ namespace CANToUART
                     catch (Exception ex)
                     {
                         System.Windows.Forms.MessageBox.Show("请输入正确的16进制数据！", "错误");
+                        return;
                     }
                 }
             }
@@ -728,6 +752,7 @@ namespace CANToUART
                     catch (Exception ex)
                     {
                         System.Windows.Forms.MessageBox.Show("请输入正确的16进制数据！", "错误");
+                        return;
                     }
                 }
             }
@@ -828,7 +853,7 @@ namespace CANToUART
 
                 strLine = BytesAdd(strLine, ByteTemp);
             }
-            while (strLine.Length >= 9)
+            while (strLine != null && strLine.Length >= 9)
             {  
                 if (!BytesCompare(SubBytes(strLine, 0, 2), new byte[2] {(byte)'A', (byte)'T'}))
                 {
@@ -948,7 +973,7 @@ namespace CANToUART
 		                    }
 		                    else
 		                    {
-		                        strDisplayText += System.Text.Encoding.Default.GetString(ByteTemp);
+		                        strDisplayText += System.Text.Encoding.Default.GetString(ByteTemp).Replace("\0", "");
 		                    }
 		                }
 		            }
