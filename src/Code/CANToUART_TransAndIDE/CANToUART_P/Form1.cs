@@ -861,7 +861,7 @@ namespace CANToUART
                     continue;
                 }
 
-                int iDataLen = (int)strLine[6];
+                int iDataLen = strLine[6];
                 if (iDataLen > 8 || iDataLen < 0)
                 {
                     strLine = SubBytes(strLine, 6);
