@@ -127,7 +127,7 @@ namespace CANToUART
                 else
                 {
                     cbFramFormat1.SelectedIndex = 0;
-                    tbID1.Text = ((iFilt >> 3*7) & 0x7FF).ToString("X3");
+                    tbID1.Text = ((iFilt >> 21) & 0x7FF).ToString("X3");
                 }
                 if ((iFilt & iRTRID) == iRTRID)
                 {
@@ -146,7 +146,7 @@ namespace CANToUART
                 else
                 {
                     cbFramFormat2.SelectedIndex = 0;
-                    tbID2.Text = ((iMask >> 3 * 7) & 0x7FF).ToString("X3");
+                    tbID2.Text = ((iMask >> 21) & 0x7FF).ToString("X3");
                 }
                 if ((iMask & iRTRID) == iRTRID)
                 {
