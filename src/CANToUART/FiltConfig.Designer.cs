@@ -30,7 +30,7 @@ namespace CANToUART
         {
             this.label1 = new System.Windows.Forms.Label();
             this.cbFrameType = new System.Windows.Forms.ComboBox();
-            this.tbFrameFormat = new System.Windows.Forms.Label();
+            this.labelFrameFormat = new System.Windows.Forms.Label();
             this.cbFrameFormat = new System.Windows.Forms.ComboBox();
             this.label3 = new System.Windows.Forms.Label();
             this.cbFiltMode = new System.Windows.Forms.ComboBox();
@@ -131,14 +131,14 @@ namespace CANToUART
             this.cbFrameType.TabIndex = 1;
             this.cbFrameType.SelectedIndexChanged += new System.EventHandler(this.cbFrameType_SelectedIndexChanged);
             // 
-            // tbFrameFormat
+            // labelFrameFormat
             // 
-            this.tbFrameFormat.AutoSize = true;
-            this.tbFrameFormat.Location = new System.Drawing.Point(18, 31);
-            this.tbFrameFormat.Name = "tbFrameFormat";
-            this.tbFrameFormat.Size = new System.Drawing.Size(53, 12);
-            this.tbFrameFormat.TabIndex = 0;
-            this.tbFrameFormat.Text = "帧格式：";
+            this.labelFrameFormat.AutoSize = true;
+            this.labelFrameFormat.Location = new System.Drawing.Point(18, 31);
+            this.labelFrameFormat.Name = "labelFrameFormat";
+            this.labelFrameFormat.Size = new System.Drawing.Size(53, 12);
+            this.labelFrameFormat.TabIndex = 0;
+            this.labelFrameFormat.Text = "帧格式：";
             // 
             // cbFrameFormat
             // 
@@ -705,7 +705,7 @@ namespace CANToUART
             // 
             this.gbMaskMode.Controls.Add(this.label1);
             this.gbMaskMode.Controls.Add(this.cbFrameType);
-            this.gbMaskMode.Controls.Add(this.tbFrameFormat);
+            this.gbMaskMode.Controls.Add(this.labelFrameFormat);
             this.gbMaskMode.Controls.Add(this.groupBox4);
             this.gbMaskMode.Controls.Add(this.cbFrameFormat);
             this.gbMaskMode.Controls.Add(this.groupBox3);
@@ -920,7 +920,7 @@ namespace CANToUART
 
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.ComboBox cbFrameType;
-        private System.Windows.Forms.Label tbFrameFormat;
+        private System.Windows.Forms.Label labelFrameFormat;
         private System.Windows.Forms.ComboBox cbFrameFormat;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.ComboBox cbFiltMode;
